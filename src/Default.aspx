@@ -1,0 +1,3 @@
+<%@ Page %>
+<%@ Register Src="ProjectMoney.ascx" TagPrefix="uc" TagName="ProjectMoney" %>
+<uc:ProjectMoney runat="server"/>
